@@ -24,7 +24,8 @@ namespace TN.ComLib
             Func<string, string> read = name => (string)conditionType.GetProperty(name)?.GetValue(searchCondition);
             string joiner = read("OPERATOR");
             string comparison = read("SEARCH_TYPE");
-            string orderBy = string.IsNullOrEmpty(read("ORDER_BY")) ? "" : read("ORDER_BY") + " " + read("ORDER_TYPE");
+            string orderColumn = read("ORDER_BY");
+            string orderBy = string.IsNullOrEmpty(orderColumn) ? "" : orderColumn + " " + read("ORDER_TYPE");
 
             var criteria = new List<string>();
             var values = new Dictionary<string, object>();
@@ -52,15 +53,19 @@ namespace TN.ComLib
             command.Parameters.AddWithValue("p_ORDER_BY", orderBy);
             command.Parameters.AddWithValue("p_VALUES", JsonSerializer.Serialize(values));
             using var reader = command.ExecuteReader();
+            var properties = new System.Reflection.PropertyInfo[reader.FieldCount];
+            for (int i = 0; i < properties.Length; i++)
+            {
+                properties[i] = typeof(T).GetProperty(reader.GetName(i));
+            }
             while (reader.Read())
             {
                 var item = new T();
-                for (int i = 0; i < reader.FieldCount; i++)
+                for (int i = 0; i < properties.Length; i++)
                 {
-                    var property = typeof(T).GetProperty(reader.GetName(i));
-                    if (property != null && !reader.IsDBNull(i))
+                    if (properties[i] != null && !reader.IsDBNull(i))
                     {
-                        property.SetValue(item, Convert.ChangeType(reader.GetValue(i), property.PropertyType));
+                        properties[i].SetValue(item, Convert.ChangeType(reader.GetValue(i), properties[i].PropertyType));
                     }
                 }
                 list.Add(item);
